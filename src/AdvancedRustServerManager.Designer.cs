@@ -53,6 +53,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server5_Install_Location_Selection.Anchor = AnchorStyles.Top | AnchorStyles.Bottom;
             this.Server5_Install_Location_Selection.BackColor = Color.Gray;
             this.Server5_Install_Location_Selection.Cursor = Cursors.Hand;
+            this.Server5_Install_Location_Selection.Enabled = false;
             this.Server5_Install_Location_Selection.FlatAppearance.BorderColor = Color.Black;
             this.Server5_Install_Location_Selection.FlatStyle = FlatStyle.Flat;
             this.Server5_Install_Location_Selection.Font = new Font("Hack", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -71,6 +72,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server4_Install_Location_Selection.Anchor = AnchorStyles.Top | AnchorStyles.Bottom;
             this.Server4_Install_Location_Selection.BackColor = Color.Gray;
             this.Server4_Install_Location_Selection.Cursor = Cursors.Hand;
+            this.Server4_Install_Location_Selection.Enabled = false;
             this.Server4_Install_Location_Selection.FlatAppearance.BorderColor = Color.Black;
             this.Server4_Install_Location_Selection.FlatStyle = FlatStyle.Flat;
             this.Server4_Install_Location_Selection.Font = new Font("Hack", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -89,6 +91,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server3_Install_Location_Selection.Anchor = AnchorStyles.Top | AnchorStyles.Bottom;
             this.Server3_Install_Location_Selection.BackColor = Color.Gray;
             this.Server3_Install_Location_Selection.Cursor = Cursors.Hand;
+            this.Server3_Install_Location_Selection.Enabled = false;
             this.Server3_Install_Location_Selection.FlatAppearance.BorderColor = Color.Black;
             this.Server3_Install_Location_Selection.FlatStyle = FlatStyle.Flat;
             this.Server3_Install_Location_Selection.Font = new Font("Hack", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -107,6 +110,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server2_Install_Location_Selection.Anchor = AnchorStyles.Top | AnchorStyles.Bottom;
             this.Server2_Install_Location_Selection.BackColor = Color.Gray;
             this.Server2_Install_Location_Selection.Cursor = Cursors.Hand;
+            this.Server2_Install_Location_Selection.Enabled = false;
             this.Server2_Install_Location_Selection.FlatAppearance.BorderColor = Color.Black;
             this.Server2_Install_Location_Selection.FlatStyle = FlatStyle.Flat;
             this.Server2_Install_Location_Selection.Font = new Font("Hack", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -142,6 +146,7 @@ namespace Advanced_RustServer_Launcher {
             // 
             this.Server5_Install_Location.BackColor = Color.Gray;
             this.Server5_Install_Location.BorderStyle = BorderStyle.FixedSingle;
+            this.Server5_Install_Location.Enabled = false;
             this.Server5_Install_Location.Location = new Point(263, 145);
             this.Server5_Install_Location.Name = "Server5_Install_Location";
             this.Server5_Install_Location.Size = new Size(567, 20);
@@ -158,11 +163,13 @@ namespace Advanced_RustServer_Launcher {
             this.Server5_Checkbox.Size = new Size(12, 11);
             this.Server5_Checkbox.TabIndex = 41;
             this.Server5_Checkbox.UseVisualStyleBackColor = true;
+            this.Server5_Checkbox.CheckedChanged += new System.EventHandler(this.Server5_Checkbox_CheckedChanged);
             // 
             // Server4_Install_Location
             // 
             this.Server4_Install_Location.BackColor = Color.Gray;
             this.Server4_Install_Location.BorderStyle = BorderStyle.FixedSingle;
+            this.Server4_Install_Location.Enabled = false;
             this.Server4_Install_Location.Location = new Point(263, 117);
             this.Server4_Install_Location.Name = "Server4_Install_Location";
             this.Server4_Install_Location.Size = new Size(567, 20);
@@ -179,11 +186,13 @@ namespace Advanced_RustServer_Launcher {
             this.Server4_Checkbox.Size = new Size(12, 11);
             this.Server4_Checkbox.TabIndex = 39;
             this.Server4_Checkbox.UseVisualStyleBackColor = true;
+            this.Server4_Checkbox.CheckedChanged += new System.EventHandler(this.Server4_Checkbox_CheckedChanged);
             // 
             // Server3_Install_Location
             // 
             this.Server3_Install_Location.BackColor = Color.Gray;
             this.Server3_Install_Location.BorderStyle = BorderStyle.FixedSingle;
+            this.Server3_Install_Location.Enabled = false;
             this.Server3_Install_Location.Location = new Point(263, 90);
             this.Server3_Install_Location.Name = "Server3_Install_Location";
             this.Server3_Install_Location.Size = new Size(567, 20);
@@ -200,11 +209,13 @@ namespace Advanced_RustServer_Launcher {
             this.Server3_Checkbox.Size = new Size(12, 11);
             this.Server3_Checkbox.TabIndex = 37;
             this.Server3_Checkbox.UseVisualStyleBackColor = true;
+            this.Server3_Checkbox.CheckedChanged += new System.EventHandler(this.Server3_Checkbox_CheckedChanged);
             // 
             // Server2_Install_Location
             // 
             this.Server2_Install_Location.BackColor = Color.Gray;
             this.Server2_Install_Location.BorderStyle = BorderStyle.FixedSingle;
+            this.Server2_Install_Location.Enabled = false;
             this.Server2_Install_Location.Location = new Point(263, 62);
             this.Server2_Install_Location.Name = "Server2_Install_Location";
             this.Server2_Install_Location.Size = new Size(567, 20);
@@ -221,6 +232,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server2_Checkbox.Size = new Size(12, 11);
             this.Server2_Checkbox.TabIndex = 35;
             this.Server2_Checkbox.UseVisualStyleBackColor = true;
+            this.Server2_Checkbox.CheckedChanged += new System.EventHandler(this.Server2_Checkbox_CheckedChanged);
             // 
             // Server1_Install_Location
             // 
@@ -244,6 +256,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server1_Checkbox.Size = new Size(12, 11);
             this.Server1_Checkbox.TabIndex = 33;
             this.Server1_Checkbox.UseVisualStyleBackColor = true;
+            this.Server1_Checkbox.CheckedChanged += new System.EventHandler(this.Server1_Checkbox_CheckedChanged);
             // 
             // listBox1
             // 
@@ -261,6 +274,7 @@ namespace Advanced_RustServer_Launcher {
             // 
             this.Server5_CustomName.BackColor = Color.Gray;
             this.Server5_CustomName.BorderStyle = BorderStyle.FixedSingle;
+            this.Server5_CustomName.Enabled = false;
             this.Server5_CustomName.Location = new Point(66, 145);
             this.Server5_CustomName.Name = "Server5_CustomName";
             this.Server5_CustomName.Size = new Size(190, 20);
@@ -272,6 +286,7 @@ namespace Advanced_RustServer_Launcher {
             // 
             this.Server4_CustomName.BackColor = Color.Gray;
             this.Server4_CustomName.BorderStyle = BorderStyle.FixedSingle;
+            this.Server4_CustomName.Enabled = false;
             this.Server4_CustomName.Location = new Point(66, 117);
             this.Server4_CustomName.Name = "Server4_CustomName";
             this.Server4_CustomName.Size = new Size(190, 20);
@@ -283,6 +298,7 @@ namespace Advanced_RustServer_Launcher {
             // 
             this.Server3_CustomName.BackColor = Color.Gray;
             this.Server3_CustomName.BorderStyle = BorderStyle.FixedSingle;
+            this.Server3_CustomName.Enabled = false;
             this.Server3_CustomName.Location = new Point(66, 90);
             this.Server3_CustomName.Name = "Server3_CustomName";
             this.Server3_CustomName.Size = new Size(190, 20);
@@ -294,6 +310,7 @@ namespace Advanced_RustServer_Launcher {
             // 
             this.Server2_CustomName.BackColor = Color.Gray;
             this.Server2_CustomName.BorderStyle = BorderStyle.FixedSingle;
+            this.Server2_CustomName.Enabled = false;
             this.Server2_CustomName.Location = new Point(66, 62);
             this.Server2_CustomName.Name = "Server2_CustomName";
             this.Server2_CustomName.Size = new Size(190, 20);
@@ -344,6 +361,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server5_Settings.BackgroundImage = ((Image)(resources.GetObject("Server5_Settings.BackgroundImage")));
             this.Server5_Settings.BackgroundImageLayout = ImageLayout.Center;
             this.Server5_Settings.Cursor = Cursors.Hand;
+            this.Server5_Settings.Enabled = false;
             this.Server5_Settings.FlatAppearance.BorderColor = Color.Black;
             this.Server5_Settings.FlatAppearance.BorderSize = 0;
             this.Server5_Settings.FlatStyle = FlatStyle.Flat;
@@ -364,6 +382,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server4_Settings.BackgroundImage = ((Image)(resources.GetObject("Server4_Settings.BackgroundImage")));
             this.Server4_Settings.BackgroundImageLayout = ImageLayout.Center;
             this.Server4_Settings.Cursor = Cursors.Hand;
+            this.Server4_Settings.Enabled = false;
             this.Server4_Settings.FlatAppearance.BorderColor = Color.Black;
             this.Server4_Settings.FlatAppearance.BorderSize = 0;
             this.Server4_Settings.FlatStyle = FlatStyle.Flat;
@@ -384,6 +403,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server3_Settings.BackgroundImage = ((Image)(resources.GetObject("Server3_Settings.BackgroundImage")));
             this.Server3_Settings.BackgroundImageLayout = ImageLayout.Center;
             this.Server3_Settings.Cursor = Cursors.Hand;
+            this.Server3_Settings.Enabled = false;
             this.Server3_Settings.FlatAppearance.BorderColor = Color.Black;
             this.Server3_Settings.FlatAppearance.BorderSize = 0;
             this.Server3_Settings.FlatStyle = FlatStyle.Flat;
@@ -404,6 +424,7 @@ namespace Advanced_RustServer_Launcher {
             this.Server2_Settings.BackgroundImage = ((Image)(resources.GetObject("Server2_Settings.BackgroundImage")));
             this.Server2_Settings.BackgroundImageLayout = ImageLayout.Center;
             this.Server2_Settings.Cursor = Cursors.Hand;
+            this.Server2_Settings.Enabled = false;
             this.Server2_Settings.FlatAppearance.BorderColor = Color.Black;
             this.Server2_Settings.FlatAppearance.BorderSize = 0;
             this.Server2_Settings.FlatStyle = FlatStyle.Flat;
