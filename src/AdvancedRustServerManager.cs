@@ -1,5 +1,4 @@
 using System;
-using System.IO.Compression;
 using System.Windows.Forms;
 
 namespace Advanced_RustServer_Launcher {
