@@ -36,14 +36,14 @@ namespace Advanced_RustServer_Launcher {
             this.Server3_CustomName = new TextBox();
             this.Server2_CustomName = new TextBox();
             this.Server1_CustomName = new TextBox();
-            this.textBox11 = new TextBox();
-            this.textBox12 = new TextBox();
+            this.CustomName_Header = new TextBox();
+            this.Install_Location_Header = new TextBox();
             this.Server5_Settings = new Button();
             this.Server4_Settings = new Button();
             this.Server3_Settings = new Button();
             this.Server2_Settings = new Button();
             this.Server1_Settings = new Button();
-            this.button1 = new Button();
+            this.Launch_Button = new Button();
             this.pictureBox1 = new PictureBox();
             ((ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
@@ -329,30 +329,30 @@ namespace Advanced_RustServer_Launcher {
             this.Server1_CustomName.Text = "Server1 (Main Branch)";
             this.Server1_CustomName.TextAlign = HorizontalAlignment.Center;
             // 
-            // textBox11
+            // CustomName_Header
             // 
-            this.textBox11.BackColor = Color.FromArgb(64, 64, 64);
-            this.textBox11.BorderStyle = BorderStyle.None;
-            this.textBox11.Font = new Font("Hack", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.textBox11.Location = new Point(69, 14);
-            this.textBox11.Margin = new Padding(1);
-            this.textBox11.Name = "textBox11";
-            this.textBox11.Size = new Size(190, 16);
-            this.textBox11.TabIndex = 54;
-            this.textBox11.Text = "Custom Server Name";
-            this.textBox11.TextAlign = HorizontalAlignment.Center;
+            this.CustomName_Header.BackColor = Color.FromArgb(64, 64, 64);
+            this.CustomName_Header.BorderStyle = BorderStyle.None;
+            this.CustomName_Header.Font = new Font("Hack", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.CustomName_Header.Location = new Point(69, 14);
+            this.CustomName_Header.Margin = new Padding(1);
+            this.CustomName_Header.Name = "CustomName_Header";
+            this.CustomName_Header.Size = new Size(190, 16);
+            this.CustomName_Header.TabIndex = 54;
+            this.CustomName_Header.Text = "Custom Server Name";
+            this.CustomName_Header.TextAlign = HorizontalAlignment.Center;
             // 
-            // textBox12
+            // Install_Location_Header
             // 
-            this.textBox12.BackColor = Color.FromArgb(64, 64, 64);
-            this.textBox12.BorderStyle = BorderStyle.None;
-            this.textBox12.Font = new Font("Hack", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.textBox12.Location = new Point(263, 14);
-            this.textBox12.Name = "textBox12";
-            this.textBox12.Size = new Size(567, 16);
-            this.textBox12.TabIndex = 55;
-            this.textBox12.Text = "Server Install Location";
-            this.textBox12.TextAlign = HorizontalAlignment.Center;
+            this.Install_Location_Header.BackColor = Color.FromArgb(64, 64, 64);
+            this.Install_Location_Header.BorderStyle = BorderStyle.None;
+            this.Install_Location_Header.Font = new Font("Hack", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.Install_Location_Header.Location = new Point(263, 14);
+            this.Install_Location_Header.Name = "Install_Location_Header";
+            this.Install_Location_Header.Size = new Size(567, 16);
+            this.Install_Location_Header.TabIndex = 55;
+            this.Install_Location_Header.Text = "Server Install Location";
+            this.Install_Location_Header.TextAlign = HorizontalAlignment.Center;
             // 
             // Server5_Settings
             // 
@@ -458,22 +458,22 @@ namespace Advanced_RustServer_Launcher {
             this.Server1_Settings.TextAlign = ContentAlignment.BottomCenter;
             this.Server1_Settings.UseVisualStyleBackColor = false;
             // 
-            // button1
+            // Launch_Button
             // 
-            this.button1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom;
-            this.button1.BackColor = Color.Crimson;
-            this.button1.Cursor = Cursors.Hand;
-            this.button1.FlatAppearance.BorderColor = Color.Black;
-            this.button1.FlatStyle = FlatStyle.Flat;
-            this.button1.Font = new Font("Hack", 16F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.button1.ImageAlign = ContentAlignment.BottomCenter;
-            this.button1.Location = new Point(435, 503);
-            this.button1.Margin = new Padding(1);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(160, 40);
-            this.button1.TabIndex = 61;
-            this.button1.Text = "Launch";
-            this.button1.UseVisualStyleBackColor = false;
+            this.Launch_Button.Anchor = AnchorStyles.Top | AnchorStyles.Bottom;
+            this.Launch_Button.BackColor = Color.Crimson;
+            this.Launch_Button.Cursor = Cursors.Hand;
+            this.Launch_Button.FlatAppearance.BorderColor = Color.Black;
+            this.Launch_Button.FlatStyle = FlatStyle.Flat;
+            this.Launch_Button.Font = new Font("Hack", 16F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.Launch_Button.ImageAlign = ContentAlignment.BottomCenter;
+            this.Launch_Button.Location = new Point(435, 503);
+            this.Launch_Button.Margin = new Padding(1);
+            this.Launch_Button.Name = "Launch_Button";
+            this.Launch_Button.Size = new Size(160, 40);
+            this.Launch_Button.TabIndex = 61;
+            this.Launch_Button.Text = "Launch";
+            this.Launch_Button.UseVisualStyleBackColor = false;
             // 
             // pictureBox1
             // 
@@ -493,14 +493,14 @@ namespace Advanced_RustServer_Launcher {
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(64, 64, 64);
             this.ClientSize = new Size(1031, 561);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.Launch_Button);
             this.Controls.Add(this.Server5_Settings);
             this.Controls.Add(this.Server4_Settings);
             this.Controls.Add(this.Server3_Settings);
             this.Controls.Add(this.Server2_Settings);
             this.Controls.Add(this.Server1_Settings);
-            this.Controls.Add(this.textBox12);
-            this.Controls.Add(this.textBox11);
+            this.Controls.Add(this.Install_Location_Header);
+            this.Controls.Add(this.CustomName_Header);
             this.Controls.Add(this.Server5_CustomName);
             this.Controls.Add(this.Server4_CustomName);
             this.Controls.Add(this.Server3_CustomName);
@@ -558,14 +558,14 @@ namespace Advanced_RustServer_Launcher {
         private TextBox Server3_CustomName;
         private TextBox Server2_CustomName;
         private TextBox Server1_CustomName;
-        private TextBox textBox11;
-        private TextBox textBox12;
+        private TextBox CustomName_Header;
+        private TextBox Install_Location_Header;
         private Button Server5_Settings;
         private Button Server4_Settings;
         private Button Server3_Settings;
         private Button Server2_Settings;
         private Button Server1_Settings;
-        private Button button1;
+        private Button Launch_Button;
         private PictureBox pictureBox1;
     }
 }
